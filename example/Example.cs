@@ -10,6 +10,18 @@ using UnityEngine.UI;
 /// </summary>
 public static class Example {
 	/// <summary>
+	/// Builds the story scene's ShowCOntrol with its two labels, holding the scene's placeholder
+	/// text, and starts it as Unity does.
+	/// </summary>
+	public static ShowCOntrol LoadStoryScene () {
+		ShowCOntrol show = new ShowCOntrol ();
+		show.Title = new Text { text = "New Text" };
+		show.ShowText = new Text { text = "New Text" };
+		typeof (ShowCOntrol).GetMethod ("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (show, null);
+		return show;
+	}
+
+	/// <summary>
 	/// Opens the menu, then builds whichever scene was loaded last. An empty line on the menu or
 	/// the end of input quits; a scene that is not in the build exits with 1.
 	/// </summary>
@@ -30,10 +42,7 @@ public static class Example {
 				button.btnStory (index);
 				break;
 			case "lv2":
-				ShowCOntrol show = new ShowCOntrol ();
-				show.Title = new Text { text = "New Text" };
-				show.ShowText = new Text { text = "New Text" };
-				typeof (ShowCOntrol).GetMethod ("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke (show, null);
+				ShowCOntrol show = LoadStoryScene ();
 				Console.WriteLine (show.Title.text);
 				Console.WriteLine (show.ShowText.text);
 				Console.Write ("Enter for Back: ");
